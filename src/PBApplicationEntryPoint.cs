@@ -1,0 +1,5 @@
+    /// <summary>
+    /// Empty class with no members; nothing in the shown code refers to it.
+    /// </summary>
+    public class PBApplicationEntryPoint {
+    }
