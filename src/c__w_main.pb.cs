@@ -26,6 +26,20 @@ public c__w_main() {
 	_init();
 }
 
+	/// <summary>
+	/// These values repeat the PBFieldInfoCollection attribute; both have to change together.
+	/// </summary>
+	private void _init() {
+		this.Width = new PBInt(2533);
+		this.Height = new PBInt(1408);
+		this.TitleBar = new PBBoolean(true);
+		this.Title = new PBString("人事档案信息管理系统");
+		this.Resizable = new PBBoolean(true);
+		this.BackColor = new PBLong(134217747);
+		this.Icon = new PBString("Exclamation!");
+		this.Center = new PBBoolean(true);
+	}
+
 	#region PB Events
 	/// <summary>
 	/// Runs as the window's create event, building the child buttons before the control array is

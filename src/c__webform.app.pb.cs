@@ -14,6 +14,14 @@ public partial class c__webform : PBApplication {
 	public c__webform() {
 		_init();
 	}
+
+	/// <summary>
+	/// These values repeat the PBFieldInfoCollection attribute; both have to change together.
+	/// </summary>
+	private void _init() {
+		this.AppName = new PBString("webform");
+		this.DisplayName = new PBString("人事信息系统");
+	}
 	#endregion
 
 	#region Predefined Code
