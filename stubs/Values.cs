@@ -2,44 +2,42 @@
 namespace Sybase.PowerBuilder {
 	using System;
 
-	public class PBInt {
-		public readonly int Value;
-		public PBInt(int value) { Value = value; }
+	public class PBValue<T> {
+		public readonly T Value;
+		public PBValue(T value) { Value = value; }
 	}
 
-	public class PBLong {
-		public readonly int Value;
-		public PBLong(int value) { Value = value; }
+	public class PBInt : PBValue<int> {
+		public PBInt(int value) : base(value) { }
+	}
+
+	public class PBLong : PBValue<int> {
+		public PBLong(int value) : base(value) { }
 		public static implicit operator PBLong(int value) { return new PBLong(value); }
 	}
 
-	public class PBString {
-		public readonly string Value;
-		public PBString(string value) { Value = value; }
+	public class PBString : PBValue<string> {
+		public PBString(string value) : base(value) { }
 	}
 
-	public class PBBoolean {
-		public readonly bool Value;
-		public PBBoolean(bool value) { Value = value; }
+	public class PBBoolean : PBValue<bool> {
+		public PBBoolean(bool value) : base(value) { }
 	}
 
 	public enum PBFontCharSet { Ansi }
 	public enum PBFontPitch { Variable }
 	public enum PBFontFamily { Swiss }
 
-	public class PBFontCharSetValue {
-		public readonly PBFontCharSet Value;
-		public PBFontCharSetValue(PBFontCharSet value) { Value = value; }
+	public class PBFontCharSetValue : PBValue<PBFontCharSet> {
+		public PBFontCharSetValue(PBFontCharSet value) : base(value) { }
 	}
 
-	public class PBFontPitchValue {
-		public readonly PBFontPitch Value;
-		public PBFontPitchValue(PBFontPitch value) { Value = value; }
+	public class PBFontPitchValue : PBValue<PBFontPitch> {
+		public PBFontPitchValue(PBFontPitch value) : base(value) { }
 	}
 
-	public class PBFontFamilyValue {
-		public readonly PBFontFamily Value;
-		public PBFontFamilyValue(PBFontFamily value) { Value = value; }
+	public class PBFontFamilyValue : PBValue<PBFontFamily> {
+		public PBFontFamilyValue(PBFontFamily value) : base(value) { }
 	}
 
 	public enum PBGroupType { Application, Window }

@@ -1,5 +1,5 @@
 // Stand-in for the UI runtime's web host: the session, the page that shows its windows, and the
-// application class. Only what src/ uses.
+// ASP.NET application base. Only what src/ uses.
 namespace Sybase.PowerBuilder.Web {
 	using System;
 	using System.Collections.Generic;
