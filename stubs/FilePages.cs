@@ -44,12 +44,13 @@ namespace Sybase.PowerBuilder.Web {
 			string name = Request.QueryString["name"];
 			if (name != null) {
 				// The name alone, so nothing outside the folder is reached.
-				string path = Path.Combine(UploadFilePage.Folder(), Path.GetFileName(name));
+				name = Path.GetFileName(name);
+				string path = Path.Combine(UploadFilePage.Folder(), name);
 				if (!File.Exists(path)) {
 					Response.StatusCode = 404;
 				} else {
 					Response.ContentType = "application/octet-stream";
-					Response.AddHeader("Content-Disposition", "attachment; filename*=UTF-8''" + Uri.EscapeDataString(Path.GetFileName(path)));
+					Response.AddHeader("Content-Disposition", "attachment; filename*=UTF-8''" + Uri.EscapeDataString(name));
 					Response.WriteFile(path);
 				}
 				Response.End();
