@@ -44,15 +44,13 @@ public class c__cb_1 : PBCommandButton {
 		ID = "cb_1";
 		// Registering the handler before OnInitialUpdate lets the click reach clicked.
 		ClickedEvent += new PBM_EventHandler(this.clicked);
-		((PBWindowObject)this).OnInitialUpdate();
+		OnInitialUpdate();
 	}
 
 	#region PB Events
 	[PBEvent("clicked"), PBEventToken(PBEventTokens.PBM_BNCLICKED)]
 	public override PBLong clicked() {
-		// Parent is cast with as, so it comes out null if this button is not placed on a
-		// c__w_main.
-		PBSystemFunctions.Close(this.Parent as c__w_main);
+		PBSystemFunctions.Close(this.Parent);
 		return 0;
 	}
 	#endregion

@@ -46,7 +46,7 @@ public class c__cb_2 : PBCommandButton {
 		// Registers clicked for the click event and must come before OnInitialUpdate finishes
 		// setup.
 		ClickedEvent += new PBM_EventHandler(this.clicked);
-		((PBWindowObject)this).OnInitialUpdate();
+		OnInitialUpdate();
 	}
 
 	#region PB Events

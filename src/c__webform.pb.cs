@@ -14,7 +14,7 @@ public static new c__webform GetCurrentApplication() {
 	var retVal = PBApplication.CurrentApplication as c__webform;
 	// Lazily points the webform field back at the instance itself, so code that reads webform as a
 	// global gets the application.
-	if ((object)retVal != null && retVal.webform == null) {
+	if (retVal != null && retVal.webform == null) {
 		retVal.webform = retVal;
 	}
 	return retVal;
