@@ -10,7 +10,7 @@ partial class c__webform : PBApplication {
 /// <summary>
 /// Returns null when the current application is not a c__webform.
 /// </summary>
-public static new c__webform GetCurrentApplication() {
+public static c__webform GetCurrentApplication() {
 	var retVal = PBApplication.CurrentApplication as c__webform;
 	// Lazily points the webform field back at the instance itself, so code that reads webform as a
 	// global gets the application.
