@@ -1,5 +1,5 @@
     /// <summary>
-    /// Empty class with no members; nothing in the shown code refers to it.
+    /// Empty class with no members; nothing refers to it.
     /// </summary>
     public class PBApplicationEntryPoint {
     }
